@@ -16,7 +16,7 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Controllers
     [ApiController]
     [Produces("application/json")]
     [Authorize]
-    [SwaggerTag("จัดการข้อมูลศาสนา เพื่อนำไปใช้งานในระบบ")]
+    [SwaggerTag("จัดการข้อมูลผู้สมัครสอบ เพื่อนำไปใช้งานในระบบ")]
     public class CandidateController : BaseController
     {
         /// <summary>

@@ -28,7 +28,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false, comment: "ระดับการศึกษา")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -60,7 +60,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(50)", maxLength: 50, nullable: false, comment: "รายละเอียดคำนำหน้า")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -88,7 +88,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(150)", maxLength: 150, nullable: false, comment: "จังหวัด")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -114,7 +114,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(50)", maxLength: 50, nullable: false, comment: "ชื่อความสัมพันธ์")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -143,7 +143,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false, comment: "ศาสนา")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -171,7 +171,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(150)", maxLength: 150, nullable: false, comment: "เขต/อำเภอ")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 IsActive = table.Column<bool>(type: "tinyint(1)", nullable: false, comment: "สถานะการใช้งาน"),
@@ -186,7 +186,7 @@ public class createmetadata : Migration
                 LastUpdateFullName = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: false, comment: "ชื่อ User ที่แก้ไขข้อมูลล่าสุด")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 ProvinceId = table.Column<Guid>(type: "char(36)", nullable: true)
-                    .Annotation("MySql:CharSet", "ascii_general_ci")
+                    .Annotation("MySql:CharSet", "ascii")
             },
             constraints: table =>
             {
@@ -211,7 +211,7 @@ public class createmetadata : Migration
             columns: table => new
             {
                 Id = table.Column<Guid>(type: "char(36)", nullable: false, comment: "PrimaryKey")
-                    .Annotation("MySql:CharSet", "ascii_general_ci"),
+                    .Annotation("MySql:CharSet", "ascii"),
                 Name = table.Column<string>(type: "varchar(150)", maxLength: 150, nullable: false, comment: "เขต/อำเภอ")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 ZipCode = table.Column<string>(type: "varchar(10)", maxLength: 10, nullable: false, comment: "รหัสไปรษณีย์")
@@ -228,7 +228,7 @@ public class createmetadata : Migration
                 LastUpdateFullName = table.Column<string>(type: "varchar(200)", maxLength: 200, nullable: false, comment: "ชื่อ User ที่แก้ไขข้อมูลล่าสุด")
                     .Annotation("MySql:CharSet", "utf8mb4"),
                 DistrictId = table.Column<Guid>(type: "char(36)", nullable: true)
-                    .Annotation("MySql:CharSet", "ascii_general_ci")
+                    .Annotation("MySql:CharSet", "ascii")
             },
             constraints: table =>
             {

@@ -10,6 +10,8 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 namespace DALRIRIO.EHR.Recurit.Exam.Service.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(ApplicationDbContext))]
+    [Migration("20230323061512_create table Candidate")]
     public partial class createtableCandidate : Migration
     {
     }
