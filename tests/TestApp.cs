@@ -1,10 +1,14 @@
+using System.Net;
 using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json;
 using DALRIRIO.EHR.Recurit.Exam.Service.Data;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Xunit;
 
 namespace DALRIRIO.EHR.Recurit.Exam.Service.Tests;
 
@@ -49,5 +53,39 @@ public sealed class TestApp : IDisposable
         if (_started.Count > 0)
             Query(db => db.Database.EnsureDeleted());
         _started.ForEach(factory => factory.Dispose());
+    }
+}
+
+public static class Api
+{
+    /// <summary>
+    /// Sends to /api/v1/{path} and returns the status with the parsed ResponseObject (default when the body is empty).
+    /// </summary>
+    public static async Task<(HttpStatusCode Status, JsonElement Body)> Send(this HttpClient client, HttpMethod method, string path, object? body = null)
+    {
+        using var request = new HttpRequestMessage(method, "/api/v1/" + path) { Content = body == null ? null : JsonContent.Create(body) };
+        using var response = await client.SendAsync(request);
+        var text = await response.Content.ReadAsStringAsync();
+        return (response.StatusCode, text.Length == 0 ? default : JsonDocument.Parse(text).RootElement.Clone());
+    }
+
+    /// <summary>
+    /// Sends and asserts 200, returning the envelope's result.
+    /// </summary>
+    public static async Task<JsonElement> Ok(this HttpClient client, HttpMethod method, string path, object? body = null)
+    {
+        var (status, reply) = await client.Send(method, path, body);
+        Assert.True(status == HttpStatusCode.OK, $"{method} {path}: {(int)status} {reply}");
+        return reply.GetProperty("result");
+    }
+
+    /// <summary>
+    /// Sends and asserts the 500 that BaseController.Error gives, with the exception's message.
+    /// </summary>
+    public static async Task Fails(this HttpClient client, HttpMethod method, string path, string message, object? body = null)
+    {
+        var (status, reply) = await client.Send(method, path, body);
+        Assert.Equal(HttpStatusCode.InternalServerError, status);
+        Assert.Equal(message, reply.GetProperty("message").GetString());
     }
 }
