@@ -1,4 +1,6 @@
 using System.Text.Json;
+using DALRIRIO.EHR.Recurit.Exam.Service.Models;
+using DALRIRIO.EHR.Recurit.Exam.Service.Services;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
 
@@ -65,6 +67,20 @@ public class CandidateTests : IClassFixture<TestApp>
         Assert.True((await client.Ok(HttpMethod.Get, $"candidate/check/{_exam}")).GetBoolean());
         Assert.False((await client.Ok(HttpMethod.Get, $"candidate/check/{_otherExam}")).GetBoolean());
         Assert.False((await _app.Client("user-check-other").Ok(HttpMethod.Get, $"candidate/check/{_exam}")).GetBoolean());
+    }
+
+    [Fact]
+    public async Task PeriodComesWithItsCandidatesAndWithoutShowAllOnlyWhileActive()
+    {
+        await _app.Client("user-period").Ok(HttpMethod.Post, $"candidate/occupation/{_otherExam}", new { occupationType = "เอกชน" });
+        var period = await _app.Call((PeriodExamService s) => s.GetsExamAndCandidateAsync(_otherExam, false));
+        Assert.Contains(period.Candidates, x => x.UserId == "user-period");
+
+        var closed = new PeriodExam { Id = Guid.NewGuid(), Name = "ปิดรับสมัคร", IsActive = false };
+        _app.Query(db => { db.PeriodExams.Add(closed); return db.SaveChanges(); });
+        Assert.Empty((await _app.Call((PeriodExamService s) => s.GetsExamAndCandidateAsync(closed.Id.ToString()))).Candidates);
+        var error = await Assert.ThrowsAsync<Exception>(() => _app.Call((PeriodExamService s) => s.GetsExamAndCandidateAsync(closed.Id.ToString(), false)));
+        Assert.Equal("ไม่พบข้อมูลการรับสมัครสอบ", error.Message);
     }
 
     [Fact]

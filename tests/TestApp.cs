@@ -48,6 +48,12 @@ public sealed class TestApp : IDisposable
         return query(scope.ServiceProvider.GetRequiredService<ApplicationDbContext>());
     }
 
+    public async Task<T> Call<TService, T>(Func<TService, Task<T>> call) where TService : notnull
+    {
+        using var scope = Factory.Services.CreateScope();
+        return await call(scope.ServiceProvider.GetRequiredService<TService>());
+    }
+
     public void Dispose()
     {
         if (_started.Count > 0)

@@ -230,8 +230,9 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Data
                         string? cell1 = d_workSheet?.Cells[d_row, 1]?.GetValue<string>();
                         if (cell1 == "" || cell1 == null) break;
                         // The province is matched by exact name against this run's list, not
-                        // against the database.
+                        // against the database. A row whose province is not in it is skipped.
                         var province = insertedProvince.Where(x => x.Name == cell1).FirstOrDefault();
+                        if (province == null) continue;
                         var inserted = new District()
                         {
                             Id = Guid.NewGuid(),
@@ -247,7 +248,7 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Data
                         string jsonString = JsonConvert.SerializeObject(inserted, serializeOption);
                         // The parent id is passed as a string in "D" format, for example
                         // "3f2504e0-4f89-11d3-9a0c-0305e82c3301".
-                        await districtService.CreateAsync(inserted, (province?.Id ?? Guid.NewGuid()).ToString("D"));
+                        await districtService.CreateAsync(inserted, province.Id.ToString("D"));
                     }
                     // prepare SubDistrict
                     var s_workSheet = excel.Workbook.Worksheets.FirstOrDefault(x => x.Name.ToLower() == "subdistrict");
@@ -265,8 +266,10 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Data
                         var province = insertedProvince.Where(x => x.Name == cell1).FirstOrDefault();
                         // The district is resolved in two steps, first by province name and then
                         // by district name within that province, so districts with the same name
-                        // in different provinces stay separate.
+                        // in different provinces stay separate. A row with no such district is
+                        // skipped.
                         var district = province?.Districts.Where(x => x.Name == cell2).FirstOrDefault();
+                        if (district == null) continue;
                         var inserted = new SubDistrict()
                         {
                             Id = Guid.NewGuid(),
@@ -280,7 +283,7 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Data
                             zipcodes.Add(inserted.ZipCode);
                         district?.SubDistricts.Add(inserted);
                         string jsonString = JsonConvert.SerializeObject(inserted, serializeOption);
-                        await subDistrictService.CreateAsync(inserted, (district?.Id ?? Guid.NewGuid()).ToString("D"));
+                        await subDistrictService.CreateAsync(inserted, district.Id.ToString("D"));
                     }
                 }
             }
@@ -315,10 +318,10 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Data
                             Name = workSheet?.Cells[row, 1]?.GetValue<string>() ?? "",
                             Round = workSheet?.Cells[row, 2]?.GetValue<int>() ?? 0,
                             Fee = workSheet?.Cells[row, 3]?.GetValue<float>() ?? 0,
-                            StartDate = workSheet?.Cells[row, 4]?.GetValue<DateTime>() ?? DateTime.Now.Date,
-                            EndDate = workSheet?.Cells[row, 5]?.GetValue<DateTime>() ?? DateTime.Now.Date,
+                            StartDate = workSheet?.Cells[row, 4]?.GetValue<DateTime?>() ?? DateTime.Now.Date,
+                            EndDate = workSheet?.Cells[row, 5]?.GetValue<DateTime?>() ?? DateTime.Now.Date,
                             Year = workSheet?.Cells[row, 6]?.GetValue<int>() ?? 0,
-                            AnnounceDate = workSheet?.Cells[row, 7]?.GetValue<DateTime>() ?? DateTime.Now.Date,
+                            AnnounceDate = workSheet?.Cells[row, 7]?.GetValue<DateTime?>() ?? DateTime.Now.Date,
                             IsActive = true,
                             CreatedFullName = "System Administrator",
                             CreatedAt = DateTime.Now

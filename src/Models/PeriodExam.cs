@@ -63,5 +63,10 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Models
         /// </summary>
         [Comment("สถานะการใช้งาน")]
         public bool IsActive { get; set; } = true;
+
+        /// <summary>
+        /// ผู้สมัครสอบ
+        /// </summary>
+        public List<Candidate> Candidates { get; set; } = new List<Candidate>();
     }
 }

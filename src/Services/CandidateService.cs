@@ -275,6 +275,7 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Services
                 _candidate.LastUpdatedAt = DateTime.Now;
                 _candidate.LastUpdateUserId = UserId ?? "";
                 _candidate.LastUpdateFullName = FullName ?? "";
+                await _context.SaveChangesAsync();
 
                 return _candidate.Id.ToString();
             }

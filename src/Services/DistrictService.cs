@@ -90,14 +90,15 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Services
         /// </summary>
         public async Task CreateAsync(District inserted, string provinceId)
         {
-            var province = await _context.Provinces.FirstOrDefaultAsync(x => x.Id == Guid.Parse(provinceId));
+            var province = await _context.Provinces.FirstOrDefaultAsync(x => x.Id == Guid.Parse(provinceId)) ??
+                throw new Exception("ไม่พบข้อมูลจังหวัด");
             inserted.CreatedUserId = UserId ?? "";
             inserted.CreatedFullName = FullName ?? "System Administrator";
             inserted.CreatedAt = DateTime.Now;
             inserted.LastUpdatedAt = DateTime.Now;
             inserted.LastUpdateFullName = FullName ?? "System Administrator";
             inserted.LastUpdateUserId = UserId ?? "";
-            inserted.Province = province!;
+            inserted.Province = province;
             await _context.Districts.AddAsync(inserted);
             await _context.SaveChangesAsync();
         }

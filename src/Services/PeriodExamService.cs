@@ -44,13 +44,14 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Services
         }
 
         /// <summary>
-        /// examId must be a GUID string, or FormatException is thrown. An unknown id throws instead
-        /// of returning null, unlike the lookup services.
+        /// examId must be a GUID string, or FormatException is thrown. An unknown id, or with showAll
+        /// false an inactive one, throws instead of returning null, unlike the lookup services.
         /// </summary>
         public async Task<PeriodExam> GetsExamAndCandidateAsync(string examId, bool showAll = true)
         {
             var periodExam = await _context.PeriodExams.AsQueryable()
-                .FirstOrDefaultAsync(x => x.Id == Guid.Parse(examId));
+                .Include(x => x.Candidates)
+                .FirstOrDefaultAsync(x => x.Id == Guid.Parse(examId) && (showAll || x.IsActive));
             if (periodExam == null)
                 throw new Exception("ไม่พบข้อมูลการรับสมัครสอบ");
             return periodExam;

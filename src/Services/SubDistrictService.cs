@@ -76,8 +76,8 @@ namespace DALRIRIO.EHR.Recurit.Exam.Service.Services
 
         public async Task CreateAsync(SubDistrict inserted, string districtId)
         {
-            // If no district matches, the new row is saved with District left null.
-            var district = await _context.Districts.FirstOrDefaultAsync(x => x.Id == Guid.Parse(districtId));
+            var district = await _context.Districts.FirstOrDefaultAsync(x => x.Id == Guid.Parse(districtId)) ??
+                throw new Exception("ไม่พบข้อมูลเขต/อำเภอ");
 
             inserted.CreatedUserId = UserId ?? "";
             inserted.CreatedFullName = FullName ?? "System Administrator";
